@@ -1,0 +1,81 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using Amazon.JSII.Runtime.Deputy;
+using Amazon.JSII.Runtime;
+using Amazon.CDK;
+using Amazon.CDK.AWS.CodeBuild;
+
+namespace Amazon.CDK.AWS.CodeBuild
+{
+    /// <summary>A class used to configure caching support for a CodeBuild Project.</summary>
+    [JsiiClass(typeof(Cache), "@aws-cdk/aws-codebuild.Cache")]
+    public abstract class Cache: DeputyBase
+    {
+        /// <summary>
+        /// Abstract with an empty argument list; instances normally come from the static factories
+        /// Bucket, Local and None.
+        /// </summary>
+        protected Cache(): base(new DeputyBase.DeputyProps(new object[]{}))
+        {
+        }
+
+        /// <summary>Used by jsii to construct an instance of this class from a Javascript-owned object reference</summary>
+        /// <param name="reference">The Javascript-owned object reference</param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected Cache(ByRefValue reference): base(reference)
+        {
+        }
+
+        /// <summary>Used by jsii to construct an instance of this class from DeputyProps</summary>
+        /// <param name="props">The deputy props</param>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected Cache(DeputyBase.DeputyProps props): base(props)
+        {
+        }
+
+        /// <summary>Create an S3 caching strategy.</summary>
+        /// <param name="bucket">the S3 bucket to use for caching.</param>
+        /// <param name="options">additional options to pass to the S3 caching.</param>
+        [JsiiMethod("bucket", "{\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.Cache\"}}", "[{\"docs\":{\"summary\":\"the S3 bucket to use for caching.\"},\"name\":\"bucket\",\"type\":{\"fqn\":\"@aws-cdk/aws-s3.IBucket\"}},{\"docs\":{\"summary\":\"additional options to pass to the S3 caching.\"},\"name\":\"options\",\"optional\":true,\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.BucketCacheOptions\"}}]")]
+        public static Amazon.CDK.AWS.CodeBuild.Cache Bucket(Amazon.CDK.AWS.S3.IBucket bucket, Amazon.CDK.AWS.CodeBuild.IBucketCacheOptions? options = null)
+        {
+            // Options may be null; the type array still lists both parameters so that the overload
+            // matches.
+            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.Cache>(typeof(Amazon.CDK.AWS.CodeBuild.Cache), new System.Type[]{typeof(Amazon.CDK.AWS.S3.IBucket), typeof(Amazon.CDK.AWS.CodeBuild.IBucketCacheOptions)}, new object?[]{bucket, options});
+        }
+
+        /// <summary>Create a local caching strategy.</summary>
+        /// <param name="modes">the mode(s) to enable for local caching.</param>
+        [JsiiMethod("local", "{\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.Cache\"}}", "[{\"docs\":{\"summary\":\"the mode(s) to enable for local caching.\"},\"name\":\"modes\",\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.LocalCacheMode\"},\"variadic\":true}]")]
+        public static Amazon.CDK.AWS.CodeBuild.Cache Local(params Amazon.CDK.AWS.CodeBuild.LocalCacheMode[] modes)
+        {
+            // The params array is forwarded as one variadic argument; calling with no modes sends
+            // an empty array.
+            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.Cache>(typeof(Amazon.CDK.AWS.CodeBuild.Cache), new System.Type[]{typeof(Amazon.CDK.AWS.CodeBuild.LocalCacheMode[])}, new object?[]{modes});
+        }
+
+        /// <summary>
+        /// Returns a strategy that turns caching off, which differs from passing no cache at all.
+        /// </summary>
+        [JsiiMethod("none", "{\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.Cache\"}}")]
+        public static Amazon.CDK.AWS.CodeBuild.Cache None()
+        {
+            // No arguments are needed, so both arrays are empty.
+            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.Cache>(typeof(Amazon.CDK.AWS.CodeBuild.Cache), new System.Type[]{}, new object?[]{});
+        }
+
+        /// <summary>A proxy class which represents a concrete javascript instance of this type.</summary>
+        [JsiiTypeProxy(typeof(Amazon.CDK.AWS.CodeBuild.Cache), "@aws-cdk/aws-codebuild.Cache")]
+        internal sealed class _Proxy: Amazon.CDK.AWS.CodeBuild.Cache
+        {
+            /// <summary>
+            /// The proxy adds no members because Cache declares no abstract ones; it only wraps the
+            /// JavaScript reference.
+            /// </summary>
+            private _Proxy(ByRefValue reference): base(reference)
+            {
+            }
+        }
+    }
+}
