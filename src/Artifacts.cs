@@ -12,6 +12,8 @@ namespace Amazon.CDK.AWS.CodeBuild
     [JsiiClass(typeof(Artifacts), "@aws-cdk/aws-codebuild.Artifacts", "[{\"name\":\"props\",\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.ArtifactsProps\"}}]")]
     public abstract class Artifacts: DeputyBase, IArtifacts
     {
+        readonly IArtifactsProps props;
+
         /// <summary>- The type of artifact to upload.</summary>
         [JsiiProperty("type", "{\"primitive\":\"string\"}", isOverride: false)]
         public abstract string Type
@@ -22,11 +24,11 @@ namespace Amazon.CDK.AWS.CodeBuild
         }
 
         /// <summary>
-        /// The props are passed as the single constructor argument, so the JavaScript side creates
-        /// the real object and this instance only forwards calls to it.
+        /// The props are kept, so that Identifier and Bind of any subclass read them.
         /// </summary>
         protected Artifacts(IArtifactsProps props): base(new DeputyBase.DeputyProps(new object[]{props}))
         {
+            this.props = props;
         }
 
         /// <summary>Used by jsii to construct an instance of this class from a Javascript-owned object reference</summary>
@@ -48,9 +50,9 @@ namespace Amazon.CDK.AWS.CodeBuild
         [JsiiMethod("s3", "{\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.IArtifacts\"}}", "[{\"name\":\"props\",\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.S3ArtifactsProps\"}}]")]
         public static Amazon.CDK.AWS.CodeBuild.IArtifacts S3(Amazon.CDK.AWS.CodeBuild.IS3ArtifactsProps props)
         {
-            // The parameter type array selects the JavaScript overload by signature, so it must
-            // stay in step with the C# parameter list.
-            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.IArtifacts>(typeof(Amazon.CDK.AWS.CodeBuild.Artifacts), new System.Type[]{typeof(Amazon.CDK.AWS.CodeBuild.IS3ArtifactsProps)}, new object?[]{props});
+            // The build output goes to the props' bucket, which the project's role may then read
+            // and write.
+            return new S3Artifacts(props);
         }
 
         /// <summary>Called by the project when the construct is being created.</summary>
@@ -59,9 +61,9 @@ namespace Amazon.CDK.AWS.CodeBuild
         [JsiiMethod("bind", "{\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.ArtifactsConfig\"}}", "[{\"name\":\"_scope\",\"type\":{\"fqn\":\"@aws-cdk/core.Construct\"}},{\"name\":\"_project\",\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.IProject\"}}]")]
         public virtual Amazon.CDK.AWS.CodeBuild.IArtifactsConfig Bind(Construct scope, Amazon.CDK.AWS.CodeBuild.IProject project)
         {
-            // Scope and project are forwarded in this order, matching the declared parameters
-            // "_scope" then "_project".
-            return InvokeInstanceMethod<Amazon.CDK.AWS.CodeBuild.IArtifactsConfig>(new System.Type[]{typeof(Construct), typeof(Amazon.CDK.AWS.CodeBuild.IProject)}, new object?[]{scope, project});
+            // The base config holds the type and the identifier; subclasses add what their kind
+            // of artifacts needs.
+            return new ArtifactsConfig { ArtifactsProperty = new CfnProject.ArtifactsProperty { Type = Type, ArtifactIdentifier = Identifier } };
         }
 
         /// <summary>- The artifact identifier.</summary>
@@ -70,7 +72,7 @@ namespace Amazon.CDK.AWS.CodeBuild
         public virtual string Identifier
         {
             // Optional, so the getter may return null when no identifier was given.
-            get => GetInstanceProperty<string>();
+            get => props?.Identifier;
         }
 
         /// <summary>A proxy class which represents a concrete javascript instance of this type.</summary>

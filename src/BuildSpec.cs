@@ -14,7 +14,7 @@ namespace Amazon.CDK.AWS.CodeBuild
     public abstract class BuildSpec: DeputyBase
     {
         /// <summary>
-        /// No arguments are passed: the JavaScript object is created with an empty argument list.
+        /// A subclass holds the spec, or its file name, itself.
         /// </summary>
         protected BuildSpec(): base(new DeputyBase.DeputyProps(new object[]{}))
         {
@@ -40,16 +40,14 @@ namespace Amazon.CDK.AWS.CodeBuild
         [JsiiMethod("toBuildSpec", "{\"type\":{\"primitive\":\"string\"}}")]
         public abstract string ToBuildSpec();
 
-        /// <summary>
-        /// Keys and values of the map are forwarded as-is; the result is a proxy for the JavaScript
-        /// BuildSpec.
-        /// </summary>
+        /// <summary>Returns a buildspec that will be rendered as JSON.</summary>
+        /// <param name="value">the object containing the buildspec that will be rendered as JSON.</param>
         [JsiiMethod("fromObject", "{\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.BuildSpec\"}}", "[{\"name\":\"value\",\"type\":{\"collection\":{\"elementtype\":{\"primitive\":\"any\"},\"kind\":\"map\"}}}]")]
         public static Amazon.CDK.AWS.CodeBuild.BuildSpec FromObject(IDictionary<string, object> value)
         {
             // Shares its parameter signature with FromObjectToYaml; the two differ only in the
-            // JavaScript method name carried by the attribute.
-            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.BuildSpec>(typeof(Amazon.CDK.AWS.CodeBuild.BuildSpec), new System.Type[]{typeof(IDictionary<string, object>)}, new object?[]{value});
+            // format the map is rendered in.
+            return new ObjectBuildSpec(value, yaml: false);
         }
 
         /// <summary>Returns a buildspec that will be rendered as YAML.</summary>
@@ -58,7 +56,7 @@ namespace Amazon.CDK.AWS.CodeBuild
         public static Amazon.CDK.AWS.CodeBuild.BuildSpec FromObjectToYaml(IDictionary<string, object> value)
         {
             // Same input as FromObject; per the summary, the output is rendered as YAML.
-            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.BuildSpec>(typeof(Amazon.CDK.AWS.CodeBuild.BuildSpec), new System.Type[]{typeof(IDictionary<string, object>)}, new object?[]{value});
+            return new ObjectBuildSpec(value, yaml: true);
         }
 
         /// <summary>Create a buildspec from a file in the source.</summary>
@@ -68,7 +66,7 @@ namespace Amazon.CDK.AWS.CodeBuild
         {
             // Only the file name is passed; the file is read from the build source, not from this
             // process.
-            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.BuildSpec>(typeof(Amazon.CDK.AWS.CodeBuild.BuildSpec), new System.Type[]{typeof(string)}, new object?[]{filename});
+            return new FilenameBuildSpec(filename);
         }
 
         /// <summary>

@@ -40,9 +40,8 @@ namespace Amazon.CDK.AWS.CodeBuild
         [JsiiMethod("bucket", "{\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.Cache\"}}", "[{\"docs\":{\"summary\":\"the S3 bucket to use for caching.\"},\"name\":\"bucket\",\"type\":{\"fqn\":\"@aws-cdk/aws-s3.IBucket\"}},{\"docs\":{\"summary\":\"additional options to pass to the S3 caching.\"},\"name\":\"options\",\"optional\":true,\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.BucketCacheOptions\"}}]")]
         public static Amazon.CDK.AWS.CodeBuild.Cache Bucket(Amazon.CDK.AWS.S3.IBucket bucket, Amazon.CDK.AWS.CodeBuild.IBucketCacheOptions? options = null)
         {
-            // Options may be null; the type array still lists both parameters so that the overload
-            // matches.
-            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.Cache>(typeof(Amazon.CDK.AWS.CodeBuild.Cache), new System.Type[]{typeof(Amazon.CDK.AWS.S3.IBucket), typeof(Amazon.CDK.AWS.CodeBuild.IBucketCacheOptions)}, new object?[]{bucket, options});
+            // Options may be null; the cache objects then have no prefix.
+            return new BucketCache(bucket, options?.Prefix);
         }
 
         /// <summary>Create a local caching strategy.</summary>
@@ -50,9 +49,8 @@ namespace Amazon.CDK.AWS.CodeBuild
         [JsiiMethod("local", "{\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.Cache\"}}", "[{\"docs\":{\"summary\":\"the mode(s) to enable for local caching.\"},\"name\":\"modes\",\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.LocalCacheMode\"},\"variadic\":true}]")]
         public static Amazon.CDK.AWS.CodeBuild.Cache Local(params Amazon.CDK.AWS.CodeBuild.LocalCacheMode[] modes)
         {
-            // The params array is forwarded as one variadic argument; calling with no modes sends
-            // an empty array.
-            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.Cache>(typeof(Amazon.CDK.AWS.CodeBuild.Cache), new System.Type[]{typeof(Amazon.CDK.AWS.CodeBuild.LocalCacheMode[])}, new object?[]{modes});
+            // Calling with no modes gives a local cache with an empty list of modes.
+            return new LocalCache(modes);
         }
 
         /// <summary>
@@ -61,8 +59,16 @@ namespace Amazon.CDK.AWS.CodeBuild
         [JsiiMethod("none", "{\"type\":{\"fqn\":\"@aws-cdk/aws-codebuild.Cache\"}}")]
         public static Amazon.CDK.AWS.CodeBuild.Cache None()
         {
-            // No arguments are needed, so both arrays are empty.
-            return InvokeStaticMethod<Amazon.CDK.AWS.CodeBuild.Cache>(typeof(Amazon.CDK.AWS.CodeBuild.Cache), new System.Type[]{}, new object?[]{});
+            // The project's Cache property says NO_CACHE, where no cache at all leaves it out.
+            return new NoCache();
+        }
+
+        /// <summary>The project's Cache property; null leaves it out.</summary>
+        internal virtual object Property => null;
+
+        /// <summary>Gives the project's role what the cache needs.</summary>
+        internal virtual void Bind(IProject project)
+        {
         }
 
         /// <summary>A proxy class which represents a concrete javascript instance of this type.</summary>

@@ -9,8 +9,6 @@ using Amazon.CDK.AWS.EC2;
 using Amazon.CDK.AWS.IAM;
 using Amazon.CDK.AWS.KMS;
 using Amazon.CDK.AWS.S3;
-using Amazon.CDK.AWS.S3.Assets;
-using Amazon.CDK.AWS.SecretsManager;
 using Amazon.JSII.Runtime;
 
 namespace Amazon.CDK.AWS.CodeBuild
