@@ -12,11 +12,18 @@ namespace Amazon.CDK.AWS.CodeBuild
     public class BitBucketSourceCredentials: Amazon.CDK.Resource
     {
         /// <summary>
-        /// Scope, id and props are passed in this order to the JavaScript constructor; the order
-        /// must match the declared parameter list.
+        /// Scope and id place the construct in the tree; the props give the username and the
+        /// password of its AWS::CodeBuild::SourceCredential.
         /// </summary>
         public BitBucketSourceCredentials(Constructs.Construct scope, string id, Amazon.CDK.AWS.CodeBuild.IBitBucketSourceCredentialsProps props): base(new DeputyBase.DeputyProps(new object[]{scope, id, props}))
         {
+            new CfnSourceCredential(this, "Resource", new CfnSourceCredentialProps
+            {
+                ServerType = "BITBUCKET",
+                AuthType = "BASIC_AUTH",
+                Username = props.Username.ToString(),
+                Token = props.Password.ToString(),
+            });
         }
 
         /// <summary>Used by jsii to construct an instance of this class from a Javascript-owned object reference</summary>

@@ -1,0 +1,29 @@
+using System.IO;
+using System.Linq;
+using System.Text.Json.Nodes;
+using Amazon.CDK;
+
+/// <summary>Synthesizes an app as a user would, and reads a stack's template back.</summary>
+static class Synth
+{
+    public static JsonObject Template(App app, string stackName = "Stack")
+    {
+        return JsonNode.Parse(File.ReadAllText(Path.Combine(app.Synth(), stackName + ".template.json"))).AsObject();
+    }
+
+    public static JsonObject[] Resources(JsonObject template, string type)
+    {
+        return template["Resources"].AsObject().Select(pair => pair.Value.AsObject()).Where(resource => (string)resource["Type"] == type).ToArray();
+    }
+
+    /// <summary>The properties of the one resource of the type.</summary>
+    public static JsonObject Properties(JsonObject template, string type)
+    {
+        return Resources(template, type).Single()["Properties"].AsObject();
+    }
+
+    public static string Json(JsonNode node)
+    {
+        return node?.ToJsonString();
+    }
+}
