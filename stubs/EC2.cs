@@ -86,7 +86,7 @@ namespace Amazon.CDK.AWS.EC2
         {
             var resource = new CfnResource(this, "Resource", "AWS::EC2::SecurityGroup", new
             {
-                GroupDescription = props.Description ?? Path,
+                GroupDescription = props.Description,
                 VpcId = props.Vpc.VpcId,
                 SecurityGroupEgress = props.AllowAllOutbound == false ? null : new[] { new { CidrIp = "0.0.0.0/0", IpProtocol = "-1" } },
             });

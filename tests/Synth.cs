@@ -27,3 +27,26 @@ static class Synth
         return node?.ToJsonString();
     }
 }
+
+/// <summary>A new app with one stack in it, named Stack.</summary>
+class TestStack
+{
+    public readonly App App = new App();
+    public readonly Stack Stack;
+
+    public TestStack()
+    {
+        Stack = new Stack(App, "Stack");
+    }
+
+    public JsonObject Template()
+    {
+        return Synth.Template(App);
+    }
+
+    /// <summary>The statements of every role's inline policy, as JSON text.</summary>
+    public static string Policies(JsonObject template)
+    {
+        return string.Join("\n", Synth.Resources(template, "AWS::IAM::Role").Select(role => Synth.Json(role["Properties"]["Policies"])));
+    }
+}
