@@ -68,7 +68,7 @@ namespace Amazon.CDK
     /// <summary>A unit of deployment: one CloudFormation template.</summary>
     public class Stack : Construct
     {
-        public Stack(Constructs.Construct scope = null, string id = null, StackProps props = null) : base(scope, id)
+        public Stack(Constructs.Construct scope, string id, StackProps props = null) : base(scope, id)
         {
             Account = props?.Env?.Account ?? Token.Ref("AWS::AccountId");
             Region = props?.Env?.Region ?? Token.Ref("AWS::Region");
