@@ -52,14 +52,15 @@ namespace Amazon.CDK.AWS.IAM
         public ServicePrincipal AssumedBy { get; set; }
     }
 
-    /// <summary>An AWS::IAM::Role; the statements added to it make its inline policy.</summary>
+    /// <summary>An AWS::IAM::Role; the statements added to it make an AWS::IAM::Policy attached to it.</summary>
     public class Role : Resource, IRole
     {
         readonly List<PolicyStatement> statements = new List<PolicyStatement>();
+        readonly CfnResource resource;
 
         public Role(Constructs.Construct scope, string id, RoleProps props) : base(scope, id)
         {
-            var resource = new CfnResource(this, "Resource", "AWS::IAM::Role", new
+            resource = new CfnResource(this, "Resource", "AWS::IAM::Role", new
             {
                 AssumeRolePolicyDocument = Document(new
                 {
@@ -67,18 +68,24 @@ namespace Amazon.CDK.AWS.IAM
                     Effect = "Allow",
                     Principal = new { props.AssumedBy.Service },
                 }),
-                Policies = (Func<object>)(() => statements.Count == 0 ? null : new[]
-                {
-                    new { PolicyName = "Policy", PolicyDocument = Document(statements.ToArray()) },
-                }),
             });
             RoleArn = resource.GetAtt("Arn");
         }
 
         public string RoleArn { get; }
 
+        /// <summary>The first statement makes the policy, so that the role itself never names what the statements name.</summary>
         public void AddToPrincipalPolicy(PolicyStatement statement)
         {
+            if (statements.Count == 0)
+            {
+                new CfnResource(this, "DefaultPolicy", "AWS::IAM::Policy", new
+                {
+                    PolicyName = "DefaultPolicy",
+                    PolicyDocument = (Func<object>)(() => Document(statements.ToArray())),
+                    Roles = new[] { resource.Ref },
+                });
+            }
             statements.Add(statement);
         }
 

@@ -90,8 +90,9 @@ public class ProjectOptionsTests
         var projectId = template["Resources"].AsObject().Single(pair => (string)pair.Value["Type"] == "AWS::CodeBuild::Project").Key;
         var roles = Synth.Resources(template, "AWS::IAM::Role");
         Assert.Equal(2, roles.Length);
+        Assert.All(roles, role => Assert.DoesNotContain(projectId, Synth.Json(role)));
         Assert.Equal("{\"ServiceRole\":{\"Fn::GetAtt\":[\"" + template["Resources"].AsObject().Single(pair => pair.Value == roles[1]).Key + "\",\"Arn\"]}}", Synth.Json(Synth.Properties(template, "AWS::CodeBuild::Project")["BuildBatchConfig"]));
-        Assert.Contains("\"Action\":[\"codebuild:StartBuild\",\"codebuild:StopBuild\",\"codebuild:RetryBuild\"],\"Resource\":[{\"Fn::GetAtt\":[\"" + projectId + "\",\"Arn\"]}]", Synth.Json(roles[1]["Properties"]["Policies"]));
+        Assert.Contains("\"Action\":[\"codebuild:StartBuild\",\"codebuild:StopBuild\",\"codebuild:RetryBuild\"],\"Resource\":[{\"Fn::GetAtt\":[\"" + projectId + "\",\"Arn\"]}]", TestStack.Policies(template, template["Resources"].AsObject().Single(pair => pair.Value == roles[1]).Key));
     }
 
     [Fact]

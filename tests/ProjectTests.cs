@@ -46,6 +46,7 @@ public class ProjectTests
         var template = test.Template();
         var project = Synth.Properties(template, "AWS::CodeBuild::Project");
         var role = Synth.Resources(template, "AWS::IAM::Role").Single();
+        var roleId = template["Resources"].AsObject().Single(pair => pair.Value == role).Key;
 
         Assert.Equal("{\"Type\":\"S3\",\"ArtifactIdentifier\":\"main\",\"EncryptionDisabled\":true,\"Location\":\"artifacts\",\"Name\":\"app.zip\",\"NamespaceType\":\"BUILD_ID\",\"Packaging\":\"ZIP\",\"Path\":\"out\"}", Synth.Json(project["Artifacts"]));
         Assert.Equal("[{\"Type\":\"CODEPIPELINE\",\"ArtifactIdentifier\":\"pipeline\"}]", Synth.Json(project["SecondaryArtifacts"]));
@@ -54,9 +55,10 @@ public class ProjectTests
         Assert.Equal(120, (double)project["TimeoutInMinutes"]);
         Assert.Equal(30, (double)project["QueuedTimeoutInMinutes"]);
         Assert.Equal(3, (double)project["ConcurrentBuildLimit"]);
-        Assert.Equal("{\"Fn::GetAtt\":[\"" + template["Resources"].AsObject().Single(pair => pair.Value == role).Key + "\",\"Arn\"]}", Synth.Json(project["ServiceRole"]));
+        Assert.Equal("{\"Fn::GetAtt\":[\"" + roleId + "\",\"Arn\"]}", Synth.Json(project["ServiceRole"]));
         Assert.Contains("\"Principal\":{\"Service\":\"codebuild.amazonaws.com\"}", Synth.Json(role["Properties"]["AssumeRolePolicyDocument"]));
-        var policies = TestStack.Policies(template);
+        Assert.DoesNotContain("ProjectResource", Synth.Json(role));
+        var policies = TestStack.Policies(template, roleId);
         Assert.Contains("\"s3:PutObject\",\"s3:DeleteObject*\",\"s3:Abort*\"],\"Resource\":[\"arn:aws:s3:::artifacts\",\"arn:aws:s3:::artifacts/*\"]", policies);
         Assert.Contains("\"logs:CreateLogGroup\",\"logs:CreateLogStream\",\"logs:PutLogEvents\"]", policies);
         Assert.Contains(":log-group:/aws/codebuild/\",{\"Ref\":\"ProjectResource", policies);
@@ -84,7 +86,7 @@ public class ProjectTests
             "{\"Type\":\"NO_CACHE\"}",
             null,
         }, caches);
-        var policies = Synth.Resources(template, "AWS::IAM::Role").Select(role => Synth.Json(role["Properties"]["Policies"])).ToArray();
+        var policies = Synth.Resources(template, "AWS::IAM::Policy").Select(policy => Synth.Json(policy["Properties"]["PolicyDocument"])).ToArray();
         Assert.Contains("\"s3:PutObject\"", policies[0]);
         Assert.DoesNotContain("s3:", policies[2]);
     }

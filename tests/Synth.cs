@@ -44,9 +44,11 @@ class TestStack
         return Synth.Template(App);
     }
 
-    /// <summary>The statements of every role's inline policy, as JSON text.</summary>
-    public static string Policies(JsonObject template)
+    /// <summary>The documents of the policies attached to roles (to the role with the logical id, when given), as JSON text.</summary>
+    public static string Policies(JsonObject template, string roleId = null)
     {
-        return string.Join("\n", Synth.Resources(template, "AWS::IAM::Role").Select(role => Synth.Json(role["Properties"]["Policies"])));
+        return string.Join("\n", Synth.Resources(template, "AWS::IAM::Policy")
+            .Where(policy => roleId == null || Synth.Json(policy["Properties"]["Roles"]) == "[{\"Ref\":\"" + roleId + "\"}]")
+            .Select(policy => Synth.Json(policy["Properties"]["PolicyDocument"])));
     }
 }
