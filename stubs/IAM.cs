@@ -1,6 +1,5 @@
 // Stand-in for the IAM constructs (Amazon.CDK.AWS.IAM): roles, their policy statements and the
 // service principals that may assume them.
-using System;
 using System.Collections.Generic;
 using Amazon.CDK;
 
@@ -62,11 +61,9 @@ namespace Amazon.CDK.AWS.IAM
         {
             resource = new CfnResource(this, "Resource", "AWS::IAM::Role", new
             {
-                AssumeRolePolicyDocument = Document(new
+                AssumeRolePolicyDocument = Document(new[]
                 {
-                    Action = "sts:AssumeRole",
-                    Effect = "Allow",
-                    Principal = new { props.AssumedBy.Service },
+                    new { Action = "sts:AssumeRole", Effect = "Allow", Principal = new { props.AssumedBy.Service } },
                 }),
             });
             RoleArn = resource.GetAtt("Arn");
@@ -82,7 +79,7 @@ namespace Amazon.CDK.AWS.IAM
                 new CfnResource(this, "DefaultPolicy", "AWS::IAM::Policy", new
                 {
                     PolicyName = "DefaultPolicy",
-                    PolicyDocument = (Func<object>)(() => Document(statements.ToArray())),
+                    PolicyDocument = Document(statements),
                     Roles = new[] { resource.Ref },
                 });
             }
@@ -95,7 +92,8 @@ namespace Amazon.CDK.AWS.IAM
             return new ExistingRole(roleArn);
         }
 
-        static object Document(params object[] statements)
+        /// <summary>The statements are read when the template is written.</summary>
+        static object Document(IEnumerable<object> statements)
         {
             return new { Version = "2012-10-17", Statement = statements };
         }
