@@ -20,7 +20,7 @@ namespace Amazon.CDK.AWS.CodeBuild
         {
             var filters = props.WebhookFilters ?? new FilterGroup[0];
             CfnProject.ProjectTriggersProperty triggers = null;
-            if (props.Webhook == true || filters.Length > 0)
+            if (props.Webhook ?? filters.Length > 0)
             {
                 var batch = props.WebhookTriggersBatchBuild == true;
                 if (batch)

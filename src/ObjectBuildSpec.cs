@@ -23,7 +23,7 @@ namespace Amazon.CDK.AWS.CodeBuild
 
         public override string ToBuildSpec()
         {
-            return yaml ? new SerializerBuilder().Build().Serialize(spec) : JsonSerializer.Serialize(spec, JsonOptions);
+            return yaml ? new SerializerBuilder().WithQuotingNecessaryStrings(true).Build().Serialize(spec) : JsonSerializer.Serialize(spec, JsonOptions);
         }
     }
 }

@@ -138,6 +138,7 @@ namespace Amazon.CDK.AWS.CodeBuild
             }
             var computeType = environment?.ComputeType ?? image.DefaultComputeType;
             var certificate = environment?.Certificate;
+            certificate?.Bucket.GrantRead(Role);
             return new
             {
                 Type = image.Type,
@@ -164,7 +165,7 @@ namespace Amazon.CDK.AWS.CodeBuild
             }
             if (type == BuildEnvironmentVariableType.SECRETS_MANAGER)
             {
-                AddToRolePolicy(Statement(new[] { "secretsmanager:GetSecretValue" }, value.StartsWith("arn:") ? value : Arn("secretsmanager", $"secret:{value}*")));
+                AddToRolePolicy(Statement(new[] { "secretsmanager:GetSecretValue" }, value.StartsWith("arn:") ? string.Join(":", value.Split(':').Take(7)) : Arn("secretsmanager", $"secret:{value.Split(':')[0]}*")));
             }
             return new { Name = name, Type = type.ToString(), Value = value };
         }

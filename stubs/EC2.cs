@@ -88,7 +88,9 @@ namespace Amazon.CDK.AWS.EC2
             {
                 GroupDescription = props.Description,
                 VpcId = props.Vpc.VpcId,
-                SecurityGroupEgress = props.AllowAllOutbound == false ? null : new[] { new { CidrIp = "0.0.0.0/0", IpProtocol = "-1" } },
+                // A group with no egress rule gets an open one from EC2, so a closed group names a
+                // rule that no traffic matches: the broadcast address is never routed in a VPC.
+                SecurityGroupEgress = new[] { new { CidrIp = props.AllowAllOutbound == false ? "255.255.255.255/32" : "0.0.0.0/0", IpProtocol = "-1" } },
             });
             SecurityGroupId = resource.GetAtt("GroupId");
         }

@@ -25,7 +25,7 @@ public class BuildSpecTests
         var spec = BuildSpec.FromObjectToYaml(Spec);
 
         Assert.True(spec.IsImmediate);
-        Assert.Equal("version: 0.2\nphases:\n  build:\n    commands:\n    - make && make test\n", spec.ToBuildSpec().Replace("\r\n", "\n"));
+        Assert.Equal("version: \"0.2\"\nphases:\n  build:\n    commands:\n    - make && make test\n", spec.ToBuildSpec().Replace("\r\n", "\n"));
     }
 
     [Fact]

@@ -73,7 +73,7 @@ public class ProjectOptionsTests
         Assert.Equal("{\"VpcId\":\"vpc-1\",\"Subnets\":[\"subnet-public\"],\"SecurityGroupIds\":[\"sg-1\"]}", vpcs[2]);
         Assert.Equal(2, groups.Length);
         Assert.Equal("{\"GroupDescription\":\"Security group of the CodeBuild project Stack/Private\",\"VpcId\":\"vpc-1\",\"SecurityGroupEgress\":[{\"CidrIp\":\"0.0.0.0/0\",\"IpProtocol\":\"-1\"}]}", Synth.Json(groups[0]["Properties"]));
-        Assert.Null(groups[1]["Properties"]["SecurityGroupEgress"]);
+        Assert.Equal("[{\"CidrIp\":\"255.255.255.255/32\",\"IpProtocol\":\"-1\"}]", Synth.Json(groups[1]["Properties"]["SecurityGroupEgress"]));
         Assert.Contains("\"ec2:CreateNetworkInterface\",\"ec2:DescribeNetworkInterfaces\",\"ec2:DeleteNetworkInterface\",\"ec2:DescribeSubnets\",\"ec2:DescribeSecurityGroups\",\"ec2:DescribeDhcpOptions\",\"ec2:DescribeVpcs\",\"ec2:CreateNetworkInterfacePermission\"],\"Resource\":[\"*\"]", TestStack.Policies(template));
     }
 

@@ -112,7 +112,7 @@ public class ProjectTests
             {
                 ["STAGE"] = new BuildEnvironmentVariable { Value = "from-project" },
                 ["TOKEN"] = new BuildEnvironmentVariable { Value = "/service/token", Type = BuildEnvironmentVariableType.PARAMETER_STORE },
-                ["PASSWORD"] = new BuildEnvironmentVariable { Value = "service-password", Type = BuildEnvironmentVariableType.SECRETS_MANAGER },
+                ["PASSWORD"] = new BuildEnvironmentVariable { Value = "service-password:password", Type = BuildEnvironmentVariableType.SECRETS_MANAGER },
             },
         });
         new Project(test.Stack, "Default", new ProjectProps());
@@ -122,9 +122,10 @@ public class ProjectTests
 
         Assert.Equal("{\"Type\":\"LINUX_CONTAINER\",\"Image\":\"aws/codebuild/standard:1.0\",\"ComputeType\":\"BUILD_GENERAL1_2XLARGE\",\"PrivilegedMode\":true,\"Certificate\":\"arn:aws:s3:::certs/ca.pem\","
             + "\"EnvironmentVariables\":[{\"Name\":\"STAGE\",\"Type\":\"PLAINTEXT\",\"Value\":\"from-project\"},{\"Name\":\"WORKERS\",\"Type\":\"PLAINTEXT\",\"Value\":\"4\"},"
-            + "{\"Name\":\"TOKEN\",\"Type\":\"PARAMETER_STORE\",\"Value\":\"/service/token\"},{\"Name\":\"PASSWORD\",\"Type\":\"SECRETS_MANAGER\",\"Value\":\"service-password\"}]}", environments[0]);
+            + "{\"Name\":\"TOKEN\",\"Type\":\"PARAMETER_STORE\",\"Value\":\"/service/token\"},{\"Name\":\"PASSWORD\",\"Type\":\"SECRETS_MANAGER\",\"Value\":\"service-password:password\"}]}", environments[0]);
         Assert.Equal("{\"Type\":\"LINUX_CONTAINER\",\"Image\":\"aws/codebuild/standard:1.0\",\"ComputeType\":\"BUILD_GENERAL1_SMALL\"}", environments[1]);
         var policies = TestStack.Policies(template);
+        Assert.Contains("\"Resource\":[\"arn:aws:s3:::certs\",\"arn:aws:s3:::certs/*\"]", policies);
         Assert.Contains("{\"Effect\":\"Allow\",\"Action\":[\"ssm:GetParameters\"],\"Resource\":[{\"Fn::Join\":[\"\",[\"arn:aws:ssm:\",{\"Ref\":\"AWS::Region\"},\":\",{\"Ref\":\"AWS::AccountId\"},\":parameter/service/token\"]]}]}", policies);
         Assert.Contains("\"secretsmanager:GetSecretValue\"],\"Resource\":[{\"Fn::Join\":[\"\",[\"arn:aws:secretsmanager:\",{\"Ref\":\"AWS::Region\"},\":\",{\"Ref\":\"AWS::AccountId\"},\":secret:service-password*\"]]}]", policies);
     }

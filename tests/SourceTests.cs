@@ -82,7 +82,7 @@ public class SourceTests
                 WebhookTriggersBatchBuild = true,
             }),
         });
-        new Project(test.Stack, "Plain", new ProjectProps { Source = Source.BitBucket(new BitBucketSourceProps { Owner = "team", Repo = "tools" }) });
+        new Project(test.Stack, "Plain", new ProjectProps { Source = Source.BitBucket(new BitBucketSourceProps { Owner = "team", Repo = "tools", Webhook = false, WebhookFilters = new[] { FilterGroup.InEventOf(EventAction.PUSH) } }) });
 
         var projects = Synth.Resources(test.Template(), "AWS::CodeBuild::Project").Select(project => project["Properties"]).ToArray();
 
