@@ -8,15 +8,14 @@ public class ResourceTests
     [Fact]
     public void BitBucketSourceCredentialsAddBasicAuthCredentials()
     {
-        var app = new App();
-        var stack = new Stack(app, "Stack");
-        new BitBucketSourceCredentials(stack, "Credentials", new BitBucketSourceCredentialsProps
+        var test = new TestStack();
+        new BitBucketSourceCredentials(test.Stack, "Credentials", new BitBucketSourceCredentialsProps
         {
             Username = SecretValue.PlainText("builder"),
             Password = SecretValue.SecretsManager("bitbucket-password"),
         });
 
-        var properties = Synth.Properties(Synth.Template(app), "AWS::CodeBuild::SourceCredential");
+        var properties = Synth.Properties(test.Template(), "AWS::CodeBuild::SourceCredential");
 
         Assert.Equal("{\"AuthType\":\"BASIC_AUTH\",\"ServerType\":\"BITBUCKET\",\"Token\":\"{{resolve:secretsmanager:bitbucket-password:SecretString:::}}\",\"Username\":\"builder\"}", Synth.Json(properties));
     }
@@ -24,10 +23,9 @@ public class ResourceTests
     [Fact]
     public void CfnResourcesRenderTheirProps()
     {
-        var app = new App();
-        var stack = new Stack(app, "Stack");
-        new CfnSourceCredential(stack, "Credential", new CfnSourceCredentialProps { AuthType = "PERSONAL_ACCESS_TOKEN", ServerType = "GITHUB", Token = "token" });
-        new CfnReportGroup(stack, "Reports", new CfnReportGroupProps
+        var test = new TestStack();
+        new CfnSourceCredential(test.Stack, "Credential", new CfnSourceCredentialProps { AuthType = "PERSONAL_ACCESS_TOKEN", ServerType = "GITHUB", Token = "token" });
+        new CfnReportGroup(test.Stack, "Reports", new CfnReportGroupProps
         {
             Type = "CODE_COVERAGE",
             ExportConfig = new CfnReportGroup.ReportExportConfigProperty { ExportConfigType = "NO_EXPORT" },
@@ -35,7 +33,7 @@ public class ResourceTests
             Tags = new ICfnTag[] { new CfnTag { Key = "team", Value = "build" } },
         });
 
-        var template = Synth.Template(app);
+        var template = test.Template();
 
         Assert.Equal("{\"AuthType\":\"PERSONAL_ACCESS_TOKEN\",\"ServerType\":\"GITHUB\",\"Token\":\"token\"}", Synth.Json(Synth.Properties(template, "AWS::CodeBuild::SourceCredential")));
         Assert.Equal("{\"ExportConfig\":{\"ExportConfigType\":\"NO_EXPORT\"},\"Type\":\"CODE_COVERAGE\",\"DeleteReports\":true,\"Tags\":[{\"Key\":\"team\",\"Value\":\"build\"}]}", Synth.Json(Synth.Properties(template, "AWS::CodeBuild::ReportGroup")));
@@ -44,17 +42,16 @@ public class ResourceTests
     [Fact]
     public void ReportGroupExportsToItsBucketAndKeepsItsRemovalPolicy()
     {
-        var app = new App();
-        var stack = new Stack(app, "Stack");
-        new ReportGroup(stack, "Zipped", new ReportGroupProps
+        var test = new TestStack();
+        new ReportGroup(test.Stack, "Zipped", new ReportGroupProps
         {
             ReportGroupName = "unit-tests",
-            ExportBucket = Bucket.FromBucketName(stack, "Bucket", "reports"),
+            ExportBucket = Bucket.FromBucketName(test.Stack, "Bucket", "reports"),
             ZipExport = true,
             RemovalPolicy = RemovalPolicy.RETAIN,
         });
 
-        var group = Synth.Resources(Synth.Template(app), "AWS::CodeBuild::ReportGroup")[0];
+        var group = Synth.Resources(test.Template(), "AWS::CodeBuild::ReportGroup")[0];
 
         Assert.Equal("{\"ExportConfig\":{\"ExportConfigType\":\"S3\",\"S3Destination\":{\"Bucket\":\"reports\",\"Packaging\":\"ZIP\"}},\"Type\":\"TEST\",\"Name\":\"unit-tests\"}", Synth.Json(group["Properties"]));
         Assert.Equal("Retain", (string)group["DeletionPolicy"]);
@@ -63,10 +60,10 @@ public class ResourceTests
     [Fact]
     public void ReportGroupWithoutABucketIsNotExportedAndIsDeletedWithTheStack()
     {
-        var app = new App();
-        new ReportGroup(new Stack(app, "Stack"), "Plain");
+        var test = new TestStack();
+        new ReportGroup(test.Stack, "Plain");
 
-        var group = Synth.Resources(Synth.Template(app), "AWS::CodeBuild::ReportGroup")[0];
+        var group = Synth.Resources(test.Template(), "AWS::CodeBuild::ReportGroup")[0];
 
         Assert.Equal("{\"ExportConfig\":{\"ExportConfigType\":\"NO_EXPORT\"},\"Type\":\"TEST\"}", Synth.Json(group["Properties"]));
         Assert.Equal("Delete", (string)group["DeletionPolicy"]);

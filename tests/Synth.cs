@@ -3,14 +3,9 @@ using System.Linq;
 using System.Text.Json.Nodes;
 using Amazon.CDK;
 
-/// <summary>Synthesizes an app as a user would, and reads a stack's template back.</summary>
+/// <summary>Reads the resources of a synthesized template.</summary>
 static class Synth
 {
-    public static JsonObject Template(App app, string stackName = "Stack")
-    {
-        return JsonNode.Parse(File.ReadAllText(Path.Combine(app.Synth(), stackName + ".template.json"))).AsObject();
-    }
-
     public static JsonObject[] Resources(JsonObject template, string type)
     {
         return template["Resources"].AsObject().Select(pair => pair.Value.AsObject()).Where(resource => (string)resource["Type"] == type).ToArray();
@@ -39,9 +34,10 @@ class TestStack
         Stack = new Stack(App, "Stack");
     }
 
+    /// <summary>Synthesizes the app as a user would, and reads the stack's template back.</summary>
     public JsonObject Template()
     {
-        return Synth.Template(App);
+        return JsonNode.Parse(File.ReadAllText(Path.Combine(App.Synth(), "Stack.template.json"))).AsObject();
     }
 
     /// <summary>The documents of the policies attached to roles (to the role with the logical id, when given), as JSON text.</summary>
