@@ -44,7 +44,7 @@ public class ProjectOptionsTests
 
         Assert.Equal("{\"CloudWatchLogs\":{\"Status\":\"ENABLED\",\"GroupName\":\"builds\",\"StreamName\":\"service\"},\"S3Logs\":{\"Status\":\"ENABLED\",\"Location\":\"logs/service\",\"EncryptionDisabled\":true}}", logs[0]);
         Assert.Equal("{\"CloudWatchLogs\":{\"Status\":\"DISABLED\"},\"S3Logs\":{\"Status\":\"DISABLED\",\"Location\":\"other-logs\"}}", logs[1]);
-        var policies = TestStack.Policies(template);
+        var policies = Synth.Policies(template);
         Assert.Contains("\"Action\":[\"logs:CreateLogStream\",\"logs:PutLogEvents\"],\"Resource\":[{\"Fn::Join\":[\"\",[\"arn:aws:logs:\",{\"Ref\":\"AWS::Region\"},\":\",{\"Ref\":\"AWS::AccountId\"},\":log-group:builds:*\"]]}]", policies);
         Assert.Contains("\"Action\":[\"s3:PutObject\",\"s3:DeleteObject*\",\"s3:Abort*\"],\"Resource\":[\"arn:aws:s3:::logs\",\"arn:aws:s3:::logs/*\"]", policies);
         Assert.DoesNotContain("arn:aws:s3:::other-logs", policies);
@@ -74,7 +74,7 @@ public class ProjectOptionsTests
         Assert.Equal(2, groups.Length);
         Assert.Equal("{\"GroupDescription\":\"Security group of the CodeBuild project Stack/Private\",\"VpcId\":\"vpc-1\",\"SecurityGroupEgress\":[{\"CidrIp\":\"0.0.0.0/0\",\"IpProtocol\":\"-1\"}]}", Synth.Json(groups[0]["Properties"]));
         Assert.Equal("[{\"CidrIp\":\"255.255.255.255/32\",\"IpProtocol\":\"-1\"}]", Synth.Json(groups[1]["Properties"]["SecurityGroupEgress"]));
-        Assert.Contains("\"ec2:CreateNetworkInterface\",\"ec2:DescribeNetworkInterfaces\",\"ec2:DeleteNetworkInterface\",\"ec2:DescribeSubnets\",\"ec2:DescribeSecurityGroups\",\"ec2:DescribeDhcpOptions\",\"ec2:DescribeVpcs\",\"ec2:CreateNetworkInterfacePermission\"],\"Resource\":[\"*\"]", TestStack.Policies(template));
+        Assert.Contains("\"ec2:CreateNetworkInterface\",\"ec2:DescribeNetworkInterfaces\",\"ec2:DeleteNetworkInterface\",\"ec2:DescribeSubnets\",\"ec2:DescribeSecurityGroups\",\"ec2:DescribeDhcpOptions\",\"ec2:DescribeVpcs\",\"ec2:CreateNetworkInterfacePermission\"],\"Resource\":[\"*\"]", Synth.Policies(template));
     }
 
     [Fact]
@@ -92,7 +92,7 @@ public class ProjectOptionsTests
         Assert.Equal(2, roles.Length);
         Assert.All(roles, role => Assert.DoesNotContain(projectId, Synth.Json(role)));
         Assert.Equal("{\"ServiceRole\":{\"Fn::GetAtt\":[\"" + template["Resources"].AsObject().Single(pair => pair.Value == roles[1]).Key + "\",\"Arn\"]}}", Synth.Json(Synth.Properties(template, "AWS::CodeBuild::Project")["BuildBatchConfig"]));
-        Assert.Contains("\"Action\":[\"codebuild:StartBuild\",\"codebuild:StopBuild\",\"codebuild:RetryBuild\"],\"Resource\":[{\"Fn::GetAtt\":[\"" + projectId + "\",\"Arn\"]}]", TestStack.Policies(template, template["Resources"].AsObject().Single(pair => pair.Value == roles[1]).Key));
+        Assert.Contains("\"Action\":[\"codebuild:StartBuild\",\"codebuild:StopBuild\",\"codebuild:RetryBuild\"],\"Resource\":[{\"Fn::GetAtt\":[\"" + projectId + "\",\"Arn\"]}]", Synth.Policies(template, template["Resources"].AsObject().Single(pair => pair.Value == roles[1]).Key));
     }
 
     [Fact]
@@ -108,7 +108,7 @@ public class ProjectOptionsTests
         project.BindToCodePipeline(test.Stack, new BindToCodePipelineOptions { ArtifactBucket = Bucket.FromBucketName(test.Stack, "Bucket", "pipeline") });
 
         var template = test.Template();
-        var policies = TestStack.Policies(template);
+        var policies = Synth.Policies(template);
         Assert.Contains("\"s3:PutObject\",\"s3:DeleteObject*\",\"s3:Abort*\"],\"Resource\":[\"arn:aws:s3:::pipeline\",\"arn:aws:s3:::pipeline/*\"]", policies);
         Assert.Contains("\"codebuild:CreateReportGroup\",\"codebuild:CreateReport\",\"codebuild:UpdateReport\",\"codebuild:BatchPutTestCases\",\"codebuild:BatchPutCodeCoverages\"]", policies);
         Assert.Contains(":report-group/\",{\"Ref\":\"ProjectResource", policies);

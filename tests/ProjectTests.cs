@@ -58,7 +58,7 @@ public class ProjectTests
         Assert.Equal("{\"Fn::GetAtt\":[\"" + roleId + "\",\"Arn\"]}", Synth.Json(project["ServiceRole"]));
         Assert.Contains("\"Principal\":{\"Service\":\"codebuild.amazonaws.com\"}", Synth.Json(role["Properties"]["AssumeRolePolicyDocument"]));
         Assert.DoesNotContain("ProjectResource", Synth.Json(role));
-        var policies = TestStack.Policies(template, roleId);
+        var policies = Synth.Policies(template, roleId);
         Assert.Contains("\"s3:PutObject\",\"s3:DeleteObject*\",\"s3:Abort*\"],\"Resource\":[\"arn:aws:s3:::artifacts\",\"arn:aws:s3:::artifacts/*\"]", policies);
         Assert.Contains("\"logs:CreateLogGroup\",\"logs:CreateLogStream\",\"logs:PutLogEvents\"]", policies);
         Assert.Contains(":log-group:/aws/codebuild/\",{\"Ref\":\"ProjectResource", policies);
@@ -124,7 +124,7 @@ public class ProjectTests
             + "\"EnvironmentVariables\":[{\"Name\":\"STAGE\",\"Type\":\"PLAINTEXT\",\"Value\":\"from-project\"},{\"Name\":\"WORKERS\",\"Type\":\"PLAINTEXT\",\"Value\":\"4\"},"
             + "{\"Name\":\"TOKEN\",\"Type\":\"PARAMETER_STORE\",\"Value\":\"/service/token\"},{\"Name\":\"PASSWORD\",\"Type\":\"SECRETS_MANAGER\",\"Value\":\"service-password:password\"}]}", environments[0]);
         Assert.Equal("{\"Type\":\"LINUX_CONTAINER\",\"Image\":\"aws/codebuild/standard:1.0\",\"ComputeType\":\"BUILD_GENERAL1_SMALL\"}", environments[1]);
-        var policies = TestStack.Policies(template);
+        var policies = Synth.Policies(template);
         Assert.Contains("\"Resource\":[\"arn:aws:s3:::certs\",\"arn:aws:s3:::certs/*\"]", policies);
         Assert.Contains("{\"Effect\":\"Allow\",\"Action\":[\"ssm:GetParameters\"],\"Resource\":[{\"Fn::Join\":[\"\",[\"arn:aws:ssm:\",{\"Ref\":\"AWS::Region\"},\":\",{\"Ref\":\"AWS::AccountId\"},\":parameter/service/token\"]]}]}", policies);
         Assert.Contains("\"secretsmanager:GetSecretValue\"],\"Resource\":[{\"Fn::Join\":[\"\",[\"arn:aws:secretsmanager:\",{\"Ref\":\"AWS::Region\"},\":\",{\"Ref\":\"AWS::AccountId\"},\":secret:service-password*\"]]}]", policies);
@@ -164,6 +164,6 @@ public class ProjectTests
         Assert.Equal("arn:aws:iam::123456789012:role/builder", (string)projects[0]["Properties"]["ServiceRole"]);
         Assert.Equal("arn:aws:kms:eu-west-1:123456789012:key/abc", (string)projects[1]["Properties"]["EncryptionKey"]);
         Assert.Single(Synth.Resources(template, "AWS::IAM::Role"));
-        Assert.Contains("\"Action\":[\"kms:Decrypt\",\"kms:Encrypt\",\"kms:ReEncrypt*\",\"kms:GenerateDataKey*\"],\"Resource\":[\"arn:aws:kms:eu-west-1:123456789012:key/abc\"]", TestStack.Policies(template));
+        Assert.Contains("\"Action\":[\"kms:Decrypt\",\"kms:Encrypt\",\"kms:ReEncrypt*\",\"kms:GenerateDataKey*\"],\"Resource\":[\"arn:aws:kms:eu-west-1:123456789012:key/abc\"]", Synth.Policies(template));
     }
 }

@@ -29,7 +29,7 @@ public class SourceTests
         Assert.Equal("v1", (string)project["SourceVersion"]);
         Assert.Equal("[{\"Type\":\"S3\",\"Location\":\"sources/tools.zip\",\"SourceIdentifier\":\"tools\"},{\"Type\":\"S3\",\"Location\":\"sources/data.zip\",\"SourceIdentifier\":\"data\"}]", Synth.Json(project["SecondarySources"]));
         Assert.Equal("[{\"SourceIdentifier\":\"tools\",\"SourceVersion\":\"v7\"}]", Synth.Json(project["SecondarySourceVersions"]));
-        var policies = TestStack.Policies(template);
+        var policies = Synth.Policies(template);
         Assert.Contains("\"Action\":[\"s3:GetObject*\",\"s3:GetBucket*\",\"s3:List*\"],\"Resource\":[\"arn:aws:s3:::sources\",\"arn:aws:s3:::sources/*\"]", policies);
         Assert.DoesNotContain("s3:PutObject", policies);
     }
@@ -56,7 +56,7 @@ public class SourceTests
         Assert.Equal("{\"Type\":\"CODECOMMIT\",\"GitCloneDepth\":1,\"GitSubmodulesConfig\":{\"FetchSubmodules\":true},\"Location\":{\"Fn::Join\":[\"\",[\"https://git-codecommit.\",{\"Ref\":\"AWS::Region\"},\".amazonaws.com/v1/repos/service\"]]}}", Synth.Json(project["Source"]));
         Assert.Equal("release", (string)project["SourceVersion"]);
         Assert.True((bool)project["BadgeEnabled"]);
-        Assert.Contains("\"Action\":[\"codecommit:GitPull\"],\"Resource\":[{\"Fn::Join\":[\"\",[\"arn:aws:codecommit:\",{\"Ref\":\"AWS::Region\"},\":\",{\"Ref\":\"AWS::AccountId\"},\":service\"]]}]", TestStack.Policies(template));
+        Assert.Contains("\"Action\":[\"codecommit:GitPull\"],\"Resource\":[{\"Fn::Join\":[\"\",[\"arn:aws:codecommit:\",{\"Ref\":\"AWS::Region\"},\":\",{\"Ref\":\"AWS::AccountId\"},\":service\"]]}]", Synth.Policies(template));
     }
 
     [Fact]

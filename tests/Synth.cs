@@ -17,6 +17,14 @@ static class Synth
         return Resources(template, type).Single()["Properties"].AsObject();
     }
 
+    /// <summary>The documents of the policies attached to roles (to the role with the logical id, when given), as JSON text.</summary>
+    public static string Policies(JsonObject template, string roleId = null)
+    {
+        return string.Join("\n", Resources(template, "AWS::IAM::Policy")
+            .Where(policy => roleId == null || Json(policy["Properties"]["Roles"]) == "[{\"Ref\":\"" + roleId + "\"}]")
+            .Select(policy => Json(policy["Properties"]["PolicyDocument"])));
+    }
+
     public static string Json(JsonNode node)
     {
         return node?.ToJsonString();
@@ -38,13 +46,5 @@ class TestStack
     public JsonObject Template()
     {
         return JsonNode.Parse(File.ReadAllText(Path.Combine(App.Synth(), "Stack.template.json"))).AsObject();
-    }
-
-    /// <summary>The documents of the policies attached to roles (to the role with the logical id, when given), as JSON text.</summary>
-    public static string Policies(JsonObject template, string roleId = null)
-    {
-        return string.Join("\n", Synth.Resources(template, "AWS::IAM::Policy")
-            .Where(policy => roleId == null || Synth.Json(policy["Properties"]["Roles"]) == "[{\"Ref\":\"" + roleId + "\"}]")
-            .Select(policy => Synth.Json(policy["Properties"]["PolicyDocument"])));
     }
 }
